@@ -37,7 +37,7 @@ namespace Agilent.B1500.Test.Methods.TracerTest.ServiceInterface {
 		/// <summary>
 		/// SMU Direct Samplingメソッドパラメータを表します。
 		/// </summary>
-		private SmuDirectSamplingCommonSetting directSampling;
+		private ISmuDirectSamplingCommonSetting directSampling;
 		#endregion
 
 		#region 初期化
@@ -60,7 +60,7 @@ namespace Agilent.B1500.Test.Methods.TracerTest.ServiceInterface {
 			this.apertureDelay = x.ApertureDelay;
 			this.apertureDelays = x.ApertureDelays;
 			// The nested struct is copied through its own constructor, which throws
-			// ArgumentNullException if the source's DirectSampling is null.
+			// ArgumentNullException if the source's DirectSampling is null, and boxed once here.
 			this.directSampling = new SmuDirectSamplingCommonSetting(x.DirectSampling);
 		}
 		#endregion
@@ -115,8 +115,8 @@ namespace Agilent.B1500.Test.Methods.TracerTest.ServiceInterface {
 		/// </summary>
 		/// <returns>SMU Direct Samplingメソッドパラメータ。</returns>
 		public ISmuDirectSamplingCommonSetting DirectSampling {
-			// Each read boxes a copy of the struct, so a setter called through the returned
-			// interface never changes this object.
+			// Every read returns the same boxed copy, so a setter called through the returned
+			// interface changes this object.
 			get { return directSampling; }
 		}
 		#endregion

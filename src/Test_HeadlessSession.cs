@@ -1789,6 +1789,12 @@ namespace Agilent.B1500.Test.Methods.TracerTest.ServiceInterface {
     }
 
     /// <summary>
+    /// IV カーブ・トレーサが対象とするテストのプロファイルを表現します。
+    /// </summary>
+    public interface ITracerTestProfile {
+    }
+
+    /// <summary>
     /// トレーサ・テストのセットアップを表現します。
     /// </summary>
     public interface ITracerTestSetup : Agilent.B1500.Test.Methods.ServiceInterface.ITestSetup {
