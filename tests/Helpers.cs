@@ -1,5 +1,5 @@
-using Agilent.B1500.DataModels;
 using System.Collections.Generic;
+using Agilent.B1500.DataModels;
 
 namespace Agilent.B1500.Test.Methods.TracerTest.ServiceInterface.Tests {
 	/// <summary>
@@ -52,7 +52,7 @@ namespace Agilent.B1500.Test.Methods.TracerTest.ServiceInterface.Tests {
 		}
 
 		public KeyValuePair<int, int> Address() {
-			return new KeyValuePair<int, int>(1, 2);
+			return new KeyValuePair<int, int>();
 		}
 
 		public void ClaimFeatureLicense() {
