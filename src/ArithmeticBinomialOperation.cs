@@ -173,8 +173,8 @@ namespace Agilent.B1500.Test.Methods.TracerTest.ServiceInterface {
 		/// Shared by ID, Lhs and Rhs: null becomes an empty string and anything else is trimmed, so
 		/// "  Id1 " becomes "Id1".
 		/// </summary>
-		private static string Trim(string id) {
-			return id != null ? id.Trim() : string.Empty;
+		private static string Trim(string value) {
+			return value != null ? value.Trim() : string.Empty;
 		}
 		#endregion
 	}
